@@ -1,0 +1,14 @@
+namespace HIS.Models.Enumerations
+{
+	/// <summary>
+	/// Starts at 1, so 0 has no named member and means an unset status.
+	/// </summary>
+	public enum QueueStatus
+	{
+		Waiting = 1,
+		InConsultation,
+		Completed,
+		Cancelled,
+		NoShow
+	}
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace HIS.Models.Dtos.OPDDetailsModule
+{
+    /// <summary>
+    /// Follow-ups returned by a reminder query, with their total.
+    /// </summary>
+    public class FollowUpReminderResponseDTO
+    {
+        /// <summary>
+        /// Starts as an empty list, so a result with no follow-ups serializes as an empty array
+        /// rather than null.
+        /// </summary>
+        public List<FollowUpDetailDTO> FollowUps { get; set; } = new List<FollowUpDetailDTO>();
+        public int TotalFollowUps { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace HIS.Models.Dtos.OPDDetailsModule
+{
+    /// <summary>
+    /// One provider's open slots and leaves for a requested range.
+    /// </summary>
+    public class ProviderAvailabilityResponseDTO
+    {
+        public Guid ProviderId { get; set; }
+        public string ProviderName { get; set; } = string.Empty;
+        /// <summary>
+        /// Slots and leaves both start as empty lists, so a provider with neither still returns two
+        /// empty arrays.
+        /// </summary>
+        public List<AvailabilitySlotDTO> AvailableSlots { get; set; } = new List<AvailabilitySlotDTO>();
+        public List<LeaveDTO> Leaves { get; set; } = new List<LeaveDTO>();
+    }
+}
