@@ -91,4 +91,13 @@ namespace HIS.Models.Dtos.CRMModule
         public string DoctorName { get; set; } = string.Empty;
         public int LeadCount { get; set; }
     }
+
+    public class AgentPerformanceDTO
+    {
+        public Guid OwnerId { get; set; }
+        public string OwnerName { get; set; } = string.Empty;
+        public int TotalLeads { get; set; }
+        public int ConvertedLeads { get; set; }
+        public double ConversionRate { get; set; }
+    }
 }

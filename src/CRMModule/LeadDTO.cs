@@ -178,4 +178,11 @@ namespace HIS.Models.Dtos.CRMModule
         public DateTime CreatedOn { get; set; }
         public DateTime? LastContactedOn { get; set; }
     }
+
+    public class TagDTO
+    {
+        public Guid Id { get; set; }
+        public string TagName { get; set; } = string.Empty;
+        public string? ColorCode { get; set; }
+    }
 }

@@ -65,4 +65,25 @@ namespace HIS.Models.Dtos.CRMModule
         public List<ActivityGroupRowDTO> ByType { get; set; } = new();
         public List<ActivityGroupRowDTO> ByAssignee { get; set; } = new();
     }
+
+    public class LeadGroupRowDTO
+    {
+        public string GroupName { get; set; } = string.Empty;
+        public int Count { get; set; }
+        public double Percentage { get; set; }
+    }
+
+    public class DealGroupRowDTO
+    {
+        public string GroupName { get; set; } = string.Empty;
+        public int DealCount { get; set; }
+        public decimal TotalValue { get; set; }
+    }
+
+    public class ActivityGroupRowDTO
+    {
+        public string GroupName { get; set; } = string.Empty;
+        public int Count { get; set; }
+        public int CompletedCount { get; set; }
+    }
 }

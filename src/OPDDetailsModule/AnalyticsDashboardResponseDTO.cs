@@ -15,7 +15,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         /// Every section starts non-null, so an empty range still yields objects and empty lists
         /// rather than nulls.
         /// </summary>
-        public AnalyticsOverviewDTO Overview { get; set; } = new AnalyticsOverviewDTO();
+        public OverallStatsDTO Overview { get; set; } = new OverallStatsDTO();
         public List<TrendDataDTO> VisitTrends { get; set; } = new List<TrendDataDTO>();
         public List<DiagnosisStatsDTO> TopDiagnoses { get; set; } = new List<DiagnosisStatsDTO>();
         public List<MedicineStatsDTO> TopPrescriptions { get; set; } = new List<MedicineStatsDTO>();
@@ -49,5 +49,17 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         /// Diagnosis names are held as strings here, not as ids.
         /// </summary>
         public List<string> CommonDiagnoses { get; set; } = new List<string>();
+    }
+
+    public class TrendDataDTO
+    {
+        public DateTime Date { get; set; }
+        public int Count { get; set; }
+    }
+
+    public class PatientDemographicsDTO
+    {
+        public Dictionary<string, int> ByGender { get; set; } = new Dictionary<string, int>();
+        public Dictionary<string, int> ByAgeGroup { get; set; } = new Dictionary<string, int>();
     }
 }

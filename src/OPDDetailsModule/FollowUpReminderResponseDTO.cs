@@ -11,7 +11,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         /// Starts as an empty list, so a result with no follow-ups serializes as an empty array
         /// rather than null.
         /// </summary>
-        public List<FollowUpDetailDTO> FollowUps { get; set; } = new List<FollowUpDetailDTO>();
+        public List<OPD_FollowUpDTO> FollowUps { get; set; } = new List<OPD_FollowUpDTO>();
         public int TotalFollowUps { get; set; }
     }
 }

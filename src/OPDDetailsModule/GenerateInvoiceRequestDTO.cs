@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using HIS.Models.Dtos.InvoiceModule;
 
 namespace HIS.Models.Dtos.OPDDetailsModule
 {
@@ -14,6 +15,6 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         /// Nullable, so a request may omit extra charges entirely; a null list is distinct from an
         /// empty one.
         /// </summary>
-        public List<BillingItemDTO>? AdditionalCharges { get; set; }
+        public List<InvoiceServiceInfoDTO>? AdditionalCharges { get; set; }
     }
 }

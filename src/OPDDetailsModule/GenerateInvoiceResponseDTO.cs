@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using HIS.Models.Dtos.InvoiceModule;
 
 namespace HIS.Models.Dtos.OPDDetailsModule
 {
@@ -19,7 +20,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public decimal DiscountAmount { get; set; }
         public decimal NetAmount { get; set; }
         public DateTime GeneratedAt { get; set; }
-        public List<BillingItemDTO> Items { get; set; } = new List<BillingItemDTO>();
+        public List<InvoiceServiceInfoDTO> Items { get; set; } = new List<InvoiceServiceInfoDTO>();
         /// <summary>
         /// Defaults to an empty string, not null, when no status has been set.
         /// </summary>

@@ -28,6 +28,6 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public OPD_TriageCategoryShortInfoDTO? TriageCategory { get; set; }
 
         // ChiefComplaints
-        public List<ChiefComplaintResponseDTO> ChiefComplaints { get; set; } = new List<ChiefComplaintResponseDTO>();
+        public List<OPD_ChiefComplaintDTO> ChiefComplaints { get; set; } = new List<OPD_ChiefComplaintDTO>();
     }
 }

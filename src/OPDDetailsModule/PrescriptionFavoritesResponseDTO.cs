@@ -9,6 +9,6 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     public class PrescriptionFavoritesResponseDTO
     {
         public Guid ProviderId { get; set; }
-        public List<FavoriteMedicineDTO> FavoriteMedicines { get; set; } = new List<FavoriteMedicineDTO>();
+        public List<PrescriptionItemResponseDTO> FavoriteMedicines { get; set; } = new List<PrescriptionItemResponseDTO>();
     }
 }

@@ -14,7 +14,14 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         /// Slots and leaves both start as empty lists, so a provider with neither still returns two
         /// empty arrays.
         /// </summary>
-        public List<AvailabilitySlotDTO> AvailableSlots { get; set; } = new List<AvailabilitySlotDTO>();
+        public List<OPD_AppointmentSlotDTO> AvailableSlots { get; set; } = new List<OPD_AppointmentSlotDTO>();
         public List<LeaveDTO> Leaves { get; set; } = new List<LeaveDTO>();
+    }
+
+    public class LeaveDTO
+    {
+        public DateTime FromDate { get; set; }
+        public DateTime ToDate { get; set; }
+        public string? Reason { get; set; }
     }
 }

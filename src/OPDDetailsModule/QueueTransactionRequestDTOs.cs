@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using HIS.Models.Dtos.AppointmentModule;
+using HIS.Models.Dtos.PatientModule;
 
 namespace HIS.Models.Dtos.OPDDetailsModule
 {
@@ -23,7 +25,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         /// Collection initializers hold in both serializers: if the property is missing from the
         /// JSON, the list stays empty. An explicit JSON null replaces it with null.
         /// </summary>
-        public List<QueuePatientDTO> Patients { get; set; } = new List<QueuePatientDTO>();
+        public List<OPD_QueueDTO> Patients { get; set; } = new List<OPD_QueueDTO>();
     }
     /// <summary>
     /// The non-nullable Guid ids read as Guid.Empty when omitted from the JSON, and the
@@ -56,7 +58,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     {
         public Guid AppointmentId { get; set; }
         public string AppointmentNo { get; set; } = string.Empty;
-        public ProviderInfoDTO Provider { get; set; } = new ProviderInfoDTO();
+        public ProviderShortInfoDTO Provider { get; set; } = new ProviderShortInfoDTO();
         public DateTime AppointmentDateTime { get; set; }
         public string Status { get; set; } = string.Empty;
         /// <summary>
@@ -77,7 +79,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     public class AvailableSlotsResponseDTO
     {
         public DateTime Date { get; set; }
-        public ProviderInfoDTO Provider { get; set; } = new ProviderInfoDTO();
+        public ProviderShortInfoDTO Provider { get; set; } = new ProviderShortInfoDTO();
         public List<TimeSlotDTO> AvailableSlots { get; set; } = new List<TimeSlotDTO>();
     }
 
@@ -95,9 +97,9 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     public class PatientMedicalHistoryDTO
     {
         public Guid PatientId { get; set; }
-        public List<AllergyDTO> Allergies { get; set; } = new List<AllergyDTO>();
-        public List<ChronicConditionDTO> ChronicConditions { get; set; } = new List<ChronicConditionDTO>();
-        public List<PastVisitSummaryDTO> RecentVisits { get; set; } = new List<PastVisitSummaryDTO>();
+        public List<OPD_AllergyDTO> Allergies { get; set; } = new List<OPD_AllergyDTO>();
+        public List<OPD_MedicalHistoryDTO> ChronicConditions { get; set; } = new List<OPD_MedicalHistoryDTO>();
+        public List<OPVisitShortInfoDTO> RecentVisits { get; set; } = new List<OPVisitShortInfoDTO>();
         public int TotalVisits { get; set; }
         public DateTime? LastVisitDate { get; set; }
         public List<ImmunizationRecordDTO> ImmunizationHistory { get; set; } = new List<ImmunizationRecordDTO>();
@@ -137,7 +139,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     public class PatientAllergiesResponseDTO
     {
         public Guid PatientId { get; set; }
-        public List<AllergyDTO> Allergies { get; set; } = new List<AllergyDTO>();
+        public List<OPD_AllergyDTO> Allergies { get; set; } = new List<OPD_AllergyDTO>();
     }
 
     public class CallNextPatientRequestDTO
@@ -153,9 +155,9 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public string TokenNumber { get; set; } = string.Empty;
         public string PatientName { get; set; } = string.Empty;
         public string ChiefComplaint { get; set; } = string.Empty;
-        public VitalsSnapshotDTO Vitals { get; set; } = new VitalsSnapshotDTO();
+        public VitalSessionResponseDTO Vitals { get; set; } = new VitalSessionResponseDTO();
         /// <summary>
-        /// These are plain strings, unlike the AllergyDTO entries in PatientAllergiesResponseDTO
+        /// These are plain strings, unlike the OPD_AllergyDTO entries in PatientAllergiesResponseDTO
         /// and PatientMedicalHistoryDTO.
         /// </summary>
         public List<string> Allergies { get; set; } = new List<string>();
@@ -167,9 +169,9 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public Guid ProviderId { get; set; }
         public string ProviderName { get; set; } = string.Empty;
         public DateTime Date { get; set; }
-        public DashboardStatsDTO TodayStats { get; set; } = new DashboardStatsDTO();
-        public List<QueuePatientDTO> CurrentQueue { get; set; } = new List<QueuePatientDTO>();
-        public List<UpcomingAppointmentDTO> UpcomingAppointments { get; set; } = new List<UpcomingAppointmentDTO>();
+        public OverallStatsDTO TodayStats { get; set; } = new OverallStatsDTO();
+        public List<OPD_QueueDTO> CurrentQueue { get; set; } = new List<OPD_QueueDTO>();
+        public List<OPD_AppointmentDTO> UpcomingAppointments { get; set; } = new List<OPD_AppointmentDTO>();
         public List<PendingTaskDTO> PendingTasks { get; set; } = new List<PendingTaskDTO>();
         public PerformanceMetricsDTO PerformanceMetrics { get; set; } = new PerformanceMetricsDTO();
     }
@@ -229,7 +231,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public DateTime ValidUntil { get; set; }
         public string ProviderName { get; set; } = string.Empty;
         public string Diagnosis { get; set; } = string.Empty;
-        public List<PrescriptionMedicineDTO> Medicines { get; set; } = new List<PrescriptionMedicineDTO>();
+        public List<PrescriptionItemResponseDTO> Medicines { get; set; } = new List<PrescriptionItemResponseDTO>();
         public bool IsActive { get; set; }
         public int DaysRemaining { get; set; }
     }
@@ -274,7 +276,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
 
     public class PatientSearchResponseDTO
     {
-        public List<PatientSearchResultDTO> Patients { get; set; } = new List<PatientSearchResultDTO>();
+        public List<PatientShortInfoDTO> Patients { get; set; } = new List<PatientShortInfoDTO>();
         public int TotalResults { get; set; }
     }
 
@@ -282,7 +284,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     {
         public Guid PatientId { get; set; }
         public string PatientName { get; set; } = string.Empty;
-        public List<PastVisitDetailDTO> Visits { get; set; } = new List<PastVisitDetailDTO>();
+        public List<OPD_OPVisitDTO> Visits { get; set; } = new List<OPD_OPVisitDTO>();
         /// <summary>
         /// TotalVisits is separate from Visits, so it can count more than the one page held in
         /// Visits.
@@ -330,7 +332,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public DateTime VisitDate { get; set; }
         public string ChiefComplaint { get; set; } = string.Empty;
         public List<string> Diagnoses { get; set; } = new List<string>();
-        public List<DischargeMedicineDTO> Medicines { get; set; } = new List<DischargeMedicineDTO>();
+        public List<PrescriptionItemResponseDTO> Medicines { get; set; } = new List<PrescriptionItemResponseDTO>();
         public List<string> PendingInvestigations { get; set; } = new List<string>();
         /// <summary>
         /// This is text, unlike the DateTime in FollowUpInfoDTO, so no date parsing happens when it
@@ -436,10 +438,28 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     public class ClinicalAlertsResponseDTO
     {
         public Guid PatientId { get; set; }
-        public List<AlertDTO> Alerts { get; set; } = new List<AlertDTO>();
+        public List<OPD_ClinicalAlertDTO> Alerts { get; set; } = new List<OPD_ClinicalAlertDTO>();
         /// <summary>
         /// This is a separate bool and is not derived from Alerts here.
         /// </summary>
         public bool HasCriticalAlerts { get; set; }
+    }
+
+    public class PendingTaskDTO
+    {
+        public Guid TaskId { get; set; }
+        public string TaskType { get; set; } = string.Empty;
+        public string Description { get; set; } = string.Empty;
+        public Guid? PatientId { get; set; }
+        public DateTime? DueDate { get; set; }
+    }
+
+    public class ProviderSummaryDTO
+    {
+        public Guid ProviderId { get; set; }
+        public string ProviderName { get; set; } = string.Empty;
+        public int TotalPatients { get; set; }
+        public int CompletedVisits { get; set; }
+        public decimal TotalRevenue { get; set; }
     }
 }

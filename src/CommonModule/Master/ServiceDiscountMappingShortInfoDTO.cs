@@ -1,0 +1,15 @@
+using System;
+
+namespace HIS.Models.Dtos.CommonModule.Master
+{
+    /// <summary>
+    /// Compact discount mapping of a sub-service, optionally for one provider.
+    /// </summary>
+    public class ServiceDiscountMappingShortInfoDTO
+    {
+        public Guid Id { get; set; }
+        public Guid SubServiceId { get; set; }
+        public Guid? ProviderId { get; set; }
+        public decimal? DiscountRate { get; set; }
+    }
+}
