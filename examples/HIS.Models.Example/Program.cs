@@ -12,6 +12,7 @@ if (type == null)
     return 1;
 }
 
-var dto = JsonSerializer.Deserialize(Console.In.ReadToEnd(), type, new JsonSerializerOptions(JsonSerializerDefaults.Web));
-Console.WriteLine(JsonSerializer.Serialize(dto, type, new JsonSerializerOptions(JsonSerializerDefaults.Web) { WriteIndented = true }));
+var options = new JsonSerializerOptions(JsonSerializerDefaults.Web) { WriteIndented = true };
+var dto = JsonSerializer.Deserialize(Console.In.ReadToEnd(), type, options);
+Console.WriteLine(JsonSerializer.Serialize(dto, type, options));
 return 0;
