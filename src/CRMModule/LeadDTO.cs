@@ -31,12 +31,13 @@ namespace HIS.Models.Dtos.CRMModule
         public string? Gender { get; set; }
         public DateTime? DateOfBirth { get; set; }
         /// <summary>
-        /// Computed on read and never stored; dividing days by 365.25 spreads leap days, so someone
-        /// born 3652 days ago gets 3652 / 365.25 = 9.998, truncated to 9. Null when there is no
+        /// Computed on read and never stored; whole months since the birth date divided by 12, so
+        /// the year turns on the birthday itself, whatever leap days passed. Null when there is no
         /// birth date.
         /// </summary>
         public int? Age => DateOfBirth.HasValue
-            ? (int)((DateTime.Today - DateOfBirth.Value).TotalDays / 365.25)
+            ? ((DateTime.Today.Year - DateOfBirth.Value.Year) * 12 + DateTime.Today.Month - DateOfBirth.Value.Month
+                - (DateTime.Today.Day < DateOfBirth.Value.Day ? 1 : 0)) / 12
             : null;
         /// <summary>
         /// A date of birth later than today gives a negative span, so Age can come out negative or

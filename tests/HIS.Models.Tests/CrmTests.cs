@@ -28,10 +28,11 @@ public class CrmTests
     }
 
     [Fact]
-    public void Age_is_null_without_a_birth_date_truncates_and_goes_negative_for_a_future_date()
+    public void Age_is_null_without_a_birth_date_turns_on_the_birthday_and_goes_negative_for_a_future_date()
     {
         Assert.Null(Json.Read<LeadDTO>("""{"firstName":"Asha"}""").Age);
-        Assert.Equal(9, new LeadDTO { DateOfBirth = DateTime.Today.AddDays(-3652) }.Age);
+        Assert.Equal(1, new LeadDTO { DateOfBirth = DateTime.Today.AddYears(-1) }.Age);
+        Assert.Equal(9, new LeadDTO { DateOfBirth = DateTime.Today.AddYears(-10).AddDays(1) }.Age);
         Assert.Equal(-2, new LeadDTO { DateOfBirth = DateTime.Today.AddDays(800) }.Age);
     }
 
