@@ -35,9 +35,8 @@ namespace HIS.Models.Dtos.CRMModule
         /// the year turns on the birthday itself, whatever leap days passed. Null when there is no
         /// birth date.
         /// </summary>
-        public int? Age => DateOfBirth.HasValue
-            ? ((DateTime.Today.Year - DateOfBirth.Value.Year) * 12 + DateTime.Today.Month - DateOfBirth.Value.Month
-                - (DateTime.Today.Day < DateOfBirth.Value.Day ? 1 : 0)) / 12
+        public int? Age => DateOfBirth is DateTime birth && DateTime.Today is var today
+            ? ((today.Year - birth.Year) * 12 + today.Month - birth.Month - (today.Day < birth.Day ? 1 : 0)) / 12
             : null;
         /// <summary>
         /// A date of birth later than today gives a negative span, so Age can come out negative or
