@@ -33,15 +33,12 @@ namespace HIS.Models.Dtos.CRMModule
         /// <summary>
         /// Computed on read and never stored; whole months since the birth date divided by 12, so
         /// the year turns on the birthday itself, whatever leap days passed. Null when there is no
-        /// birth date.
+        /// birth date. A date of birth later than today gives a negative span, so Age can come out
+        /// negative or zero.
         /// </summary>
         public int? Age => DateOfBirth is DateTime birth && DateTime.Today is var today
             ? ((today.Year - birth.Year) * 12 + today.Month - birth.Month - (today.Day < birth.Day ? 1 : 0)) / 12
             : null;
-        /// <summary>
-        /// A date of birth later than today gives a negative span, so Age can come out negative or
-        /// zero.
-        /// </summary>
         public string? ChiefComplaint { get; set; }             // Reason for visit
         public string? SpecialtyInterest { get; set; }          // e.g. "Ortho", "Derma"
         public Guid? ReferringDoctorId { get; set; }
